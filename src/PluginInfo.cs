@@ -9,6 +9,11 @@ namespace Scada.Web.Plugins.PlgDashboard;
 internal class PluginInfo : Scada.LibraryInfo
 {
     /// <summary>
+    /// The plugin code.
+    /// </summary>
+    public const string PluginCode = "PlgDashboard";
+
+    /// <summary>
     /// Gets the code.
     /// </summary>
     public override string Code => PluginCode;
